@@ -1,0 +1,8 @@
+using System;
+
+namespace CCWin
+{
+    public class SkinFormBorderRenderEventArgs : EventArgs
+    {
+    }
+}
