@@ -2,14 +2,6 @@
  * Implements the skin control's file-transfer item text interface with every label getter
  * returning null, so save, save to, refuse and cancel all get no text.
  */
-#pragma warning disable
-using System.CodeDom;
-using System.CodeDom.Compiler;
-using System.Drawing.Design;
-using System.Security.Cryptography;
-using System.Windows.Forms;
-using System.Resources;
-
 namespace FileTransferText
 {
     /// <summary>
@@ -56,4 +48,3 @@ namespace FileTransferText
         public NullFileTransfersItemText() { }
     }
 }
-#pragma warning restore
